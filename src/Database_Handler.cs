@@ -8,15 +8,15 @@ namespace Transaction_Functions
         {
             // Stays null when the id refers to something other than a Polyline.
             Polyline result = null;
-            using (Transaction t1 = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction())
+            using (Transaction tx = HostApplicationServices.WorkingDatabase.TransactionManager.StartTransaction())
             {
-                if (t1.GetObject(id, OpenMode.ForRead) is Polyline polylineOriginal)
+                if (tx.GetObject(id, OpenMode.ForRead) is Polyline polylineOriginal)
                 {
                     // The clone is returned so the caller gets a copy that is not tied to this
                     // transaction, which closes on return.
                     result = (Polyline)polylineOriginal.Clone();
                 }
-                t1.Commit();
+                tx.Commit();
             }
             return result;
         }
